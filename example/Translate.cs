@@ -1,0 +1,7 @@
+#:project ../src
+using MaitreDTyroAdapter.Utility;
+
+foreach (var name in args)
+{
+    System.Console.WriteLine($"{name} -> {CardTypeTranslator.Translate(name)}");
+}
